@@ -42,6 +42,11 @@ public class AdsScript : MonoBehaviour
             .Build();
         interstitial.LoadAd(request);
         interstitial.AdLoaded += Handleadloaded;
+        BannerAd = new BannerView("ca-app-pub-0000000000000000/2222222222", AdSize.Banner, AdPosition.Bottom);
+        request1 = new AdRequest.Builder()
+            .AddTestDevice("YOUR_TEST_DEVICE_ID")
+            .Build();
+        BannerAd.LoadAd(request1);
     }
     public void ShowBanner()
     {
@@ -71,6 +76,7 @@ public class AdsScript : MonoBehaviour
     }
     public void showBanner()
     {
+        ShowBanner();
     }
     void Update()
     {
