@@ -54,8 +54,9 @@ public class AdsScript : MonoBehaviour
     }
     public void RequestInterstetials()
     {
-        // Replaces the field, so later show and destroy calls act only on this newest
-        // interstitial.
+        // Destroys the earlier interstitial and replaces the field, so later show and destroy
+        // calls act only on this newest interstitial.
+        interstitial?.Destroy();
         interstitial = new InterstitialAd("ca-app-pub-0000000000000000/1111111111");
         request = new AdRequest.Builder()
             .AddTestDevice("YOUR_TEST_DEVICE_ID")
