@@ -9,7 +9,7 @@ public class AdsScript : MonoBehaviour
     InterstitialAd interstitial;
     BannerView BannerAd;
     AdRequest request;
-    AdRequest request1;
+    AdRequest bannerRequest;
     bool loaded = false;
     private static AdsScript myInstance;
     public static AdsScript Instance
@@ -43,10 +43,10 @@ public class AdsScript : MonoBehaviour
         interstitial.LoadAd(request);
         interstitial.AdLoaded += Handleadloaded;
         BannerAd = new BannerView("ca-app-pub-0000000000000000/2222222222", AdSize.Banner, AdPosition.Bottom);
-        request1 = new AdRequest.Builder()
+        bannerRequest = new AdRequest.Builder()
             .AddTestDevice("YOUR_TEST_DEVICE_ID")
             .Build();
-        BannerAd.LoadAd(request1);
+        BannerAd.LoadAd(bannerRequest);
     }
     public void ShowBanner()
     {
